@@ -8,9 +8,9 @@ namespace Sample.data
         /// <summary>
         /// Builds an "#AARRGGBB" string from a known colour name, with alpha forced to FF.
         /// </summary>
-        private static String GetHex(String p)
+        private static String GetHex(String colorName)
         {
-            Color c = Color.FromName(p);
+            Color c = Color.FromName(colorName);
 
             // Rebuilding from the raw components drops the colour's name, so ToHtml gives
             // "#RRGGBB" rather than the name itself.
